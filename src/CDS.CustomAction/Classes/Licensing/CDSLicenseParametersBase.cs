@@ -1,5 +1,3 @@
-using System.Xml.Serialization;
-
 namespace Priritia.DesktopSearch.Controller.MainWindow.Licensing
 {
     public class CDSLicenseParametersBase
